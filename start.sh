@@ -1,0 +1,11 @@
+#!/usr/bin/env bash
+# Builds Driverupdater and starts it here under Mono, on the stand-ins in stubs/ (see README.md).
+set -e
+cd "$(dirname "$0")"
+dotnet build src -nologo -v quiet
+export WMI_DATA="$PWD/stubs/wmi-sample.txt"
+run="mono src/bin/Debug/net48/Driverupdater.exe"
+if [ -z "$DISPLAY" ]; then
+    exec xvfb-run -a -s "-screen 0 1600x1000x24" $run
+fi
+exec $run

@@ -4,6 +4,7 @@ set -e
 cd "$(dirname "$0")"
 dotnet build src -nologo -v quiet
 export WMI_DATA="$PWD/stubs/wmi-sample.txt"
+export PATH="$PWD/stubs/bin:$PATH" PING_HOST=localhost
 run="mono src/bin/Debug/net48/Driverupdater.exe"
 if [ -z "$DISPLAY" ]; then
     exec xvfb-run -a -s "-screen 0 1600x1000x24" $run

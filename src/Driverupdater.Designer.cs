@@ -59,6 +59,10 @@ namespace Driverupdater
             this.label13 = new System.Windows.Forms.Label();
             this.AMD_btn_DRIVER = new System.Windows.Forms.Button();
             this.label14 = new System.Windows.Forms.Label();
+            this.Windows_btn = new System.Windows.Forms.Button();
+            this.Windows_lbl = new System.Windows.Forms.Label();
+            this.google_btn = new System.Windows.Forms.Button();
+            this.google_lbl = new System.Windows.Forms.Label();
             this.Antivirus_Page = new ReaLTaiizor.Child.Metro.MetroTabPage();
             this.Malwarebytes_btn_ANTI = new System.Windows.Forms.Button();
             this.Malwarebytes_lbl = new System.Windows.Forms.Label();
@@ -399,6 +403,10 @@ namespace Driverupdater
             this.driver_page.Controls.Add(this.label13);
             this.driver_page.Controls.Add(this.AMD_btn_DRIVER);
             this.driver_page.Controls.Add(this.label14);
+            this.driver_page.Controls.Add(this.Windows_btn);
+            this.driver_page.Controls.Add(this.Windows_lbl);
+            this.driver_page.Controls.Add(this.google_btn);
+            this.driver_page.Controls.Add(this.google_lbl);
             this.driver_page.Font = null;
             this.driver_page.ImageIndex = 0;
             this.driver_page.ImageKey = null;
@@ -468,6 +476,58 @@ namespace Driverupdater
             this.label14.TabIndex = 31;
             this.label14.Text = "AMD Drivers";
             this.label14.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // Windows_btn
+            // 
+            this.Windows_btn.BackColor = System.Drawing.Color.Gainsboro;
+            this.Windows_btn.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.Windows_btn.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.Windows_btn.Location = new System.Drawing.Point(350, 10);
+            this.Windows_btn.Margin = new System.Windows.Forms.Padding(10, 10, 10, 3);
+            this.Windows_btn.Name = "Windows_btn";
+            this.Windows_btn.Size = new System.Drawing.Size(150, 122);
+            this.Windows_btn.TabIndex = 32;
+            this.Windows_btn.UseVisualStyleBackColor = false;
+            this.Windows_btn.Click += new System.EventHandler(this.Windows_btn_Click);
+            // 
+            // Windows_lbl
+            // 
+            this.Windows_lbl.BackColor = System.Drawing.Color.Transparent;
+            this.Windows_lbl.Font = new System.Drawing.Font("Verdana", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Windows_lbl.ForeColor = System.Drawing.Color.White;
+            this.Windows_lbl.Location = new System.Drawing.Point(350, 135);
+            this.Windows_lbl.Margin = new System.Windows.Forms.Padding(3, 0, 3, 5);
+            this.Windows_lbl.Name = "Windows_lbl";
+            this.Windows_lbl.Size = new System.Drawing.Size(150, 34);
+            this.Windows_lbl.TabIndex = 33;
+            this.Windows_lbl.Text = "Windows 10";
+            this.Windows_lbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // google_btn
+            // 
+            this.google_btn.BackColor = System.Drawing.Color.Gainsboro;
+            this.google_btn.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.google_btn.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.google_btn.Location = new System.Drawing.Point(520, 10);
+            this.google_btn.Margin = new System.Windows.Forms.Padding(10, 10, 10, 3);
+            this.google_btn.Name = "google_btn";
+            this.google_btn.Size = new System.Drawing.Size(150, 122);
+            this.google_btn.TabIndex = 34;
+            this.google_btn.UseVisualStyleBackColor = false;
+            this.google_btn.Click += new System.EventHandler(this.google_btn_Click);
+            // 
+            // google_lbl
+            // 
+            this.google_lbl.BackColor = System.Drawing.Color.Transparent;
+            this.google_lbl.Font = new System.Drawing.Font("Verdana", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.google_lbl.ForeColor = System.Drawing.Color.White;
+            this.google_lbl.Location = new System.Drawing.Point(520, 135);
+            this.google_lbl.Margin = new System.Windows.Forms.Padding(3, 0, 3, 5);
+            this.google_lbl.Name = "google_lbl";
+            this.google_lbl.Size = new System.Drawing.Size(150, 34);
+            this.google_lbl.TabIndex = 35;
+            this.google_lbl.Text = "Google Chrome";
+            this.google_lbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // Antivirus_Page
             // 
@@ -731,6 +791,7 @@ namespace Driverupdater
             this.lenovo_btn.Size = new System.Drawing.Size(150, 122);
             this.lenovo_btn.TabIndex = 42;
             this.lenovo_btn.UseVisualStyleBackColor = false;
+            this.lenovo_btn.Click += new System.EventHandler(this.lenovo_btn_Click);
             // 
             // ping_page
             // 
@@ -891,6 +952,10 @@ namespace Driverupdater
         private System.Windows.Forms.Label label13;
         private System.Windows.Forms.Button AMD_btn_DRIVER;
         private System.Windows.Forms.Label label14;
+        private System.Windows.Forms.Button Windows_btn;
+        private System.Windows.Forms.Label Windows_lbl;
+        private System.Windows.Forms.Button google_btn;
+        private System.Windows.Forms.Label google_lbl;
         private System.Windows.Forms.Label label15;
         private System.Windows.Forms.Button Crystalinfo_btn_INFO;
         private System.Windows.Forms.Button HWINFO64_btn_INFO;

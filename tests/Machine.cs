@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Reflection;
+using System.Windows.Forms;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -53,6 +54,13 @@ ConfiguredClockSpeed=2400
         protected static T Control<T>(object form, string name)
         {
             return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        /// <summary>Opens the button's tab and clicks the button, as the technician does.</summary>
+        protected static void Click(object form, string page, string button)
+        {
+            Control<TabControl>(form, "metroTabControl1").SelectedTab = Control<TabPage>(form, page);
+            Control<Button>(form, button).PerformClick();
         }
 
         public void Dispose()

@@ -16,14 +16,13 @@ namespace Driverupdater.Tests
             using (var form = new global::Driverupdater.Driverupdater())
             {
                 form.Show();
-                Control<TabControl>(form, "metroTabControl1").SelectedTab = Control<TabPage>(form, "ping_page");
-                Button ping = Control<Button>(form, "ping_btn");
-                ping.PerformClick();
+                Click(form, "ping_page", "ping_btn");
 
                 RichTextBox output = Control<RichTextBox>(form, "pingoutput_rtb");
                 Assert.True(output.Visible);
                 Assert.Contains(">ping google.com", output.Text);
                 Assert.Equal(4, output.Text.Split(new[] { "icmp_seq=" }, StringSplitOptions.None).Length - 1);
+                Button ping = Control<Button>(form, "ping_btn");
                 Assert.True(ping.Enabled);
                 Assert.Equal("Start Ping", ping.Text);
             }

@@ -11,7 +11,7 @@ namespace Driverupdater.Tests
     /// <summary>A folder of the test's own, with the WMI data of one machine in it.</summary>
     public abstract class Machine : IDisposable
     {
-        protected const string Wmi = @"[Win32_Processor]
+        private const string Wmi = @"[Win32_Processor]
 Name=Intel(R) Core(TM) i5-10400 CPU @ 2.90GHz
 NumberOfCores=6
 ThreadCount=12

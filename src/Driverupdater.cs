@@ -245,8 +245,6 @@ namespace Driverupdater
         private void Log_btn_INFO_Click(object sender, EventArgs e)
         {
             Cursor.Current = Cursors.WaitCursor;
-            // This timestamp is never used.
-            string tidticket = DateTime.Now.ToString("dd MMM yyyy, HH:mm:ss");
             // The log file is written first and its location is reported. After that the Logfiles
             // folder on the stick is opened in the shell.
             MessageBox.Show("Log-Fil saved in; " + Toolbox.makeLogFile(removable_driveletter));
